@@ -125,7 +125,6 @@ namespace ScreenCallouts.Tests
         {
             IIlboCallOut ICallOut = (IIlboCallOut)Create(sClassName);
             ISessionManager oSessionManager = new SessionManager();
-            StartRequest("SessionManager", oSessionManager);
             HttpContext.Current = null;
             ICallOut.FillMessageObject("source", "ILBO0009", "text");
             StartRequest("OtherManager", oSessionManager);
