@@ -23,8 +23,7 @@ namespace ScreenCallouts
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -41,8 +40,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sScreenVal = "";
-                return sScreenVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -81,8 +79,7 @@ namespace ScreenCallouts
         {
             try
             {
-                IGlobalVariable oGlbVariable = null;
-                return oGlbVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -210,8 +207,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sExecuteURL = "";
-                return sExecuteURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -617,8 +613,7 @@ namespace ScreenCallouts
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -630,8 +625,7 @@ namespace ScreenCallouts
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -644,8 +638,7 @@ namespace ScreenCallouts
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -657,8 +650,7 @@ namespace ScreenCallouts
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -671,8 +663,7 @@ namespace ScreenCallouts
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -684,8 +675,7 @@ namespace ScreenCallouts
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -703,8 +693,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sScreenVal = "";
-                return sScreenVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -716,8 +705,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sScreenVal = "";
-                return sScreenVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -730,8 +718,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sScreenVal = "";
-                return sScreenVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -743,8 +730,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sScreenVal = "";
-                return sScreenVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -757,8 +743,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sScreenVal = "";
-                return sScreenVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -770,8 +755,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sScreenVal = "";
-                return sScreenVal;
+                return "";
             }
             catch (Exception ex)
             {
@@ -937,8 +921,7 @@ namespace ScreenCallouts
         {
             try
             {
-                IGlobalVariable oGlbVariable = null;
-                return oGlbVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -950,8 +933,7 @@ namespace ScreenCallouts
         {
             try
             {
-                IGlobalVariable oGlbVariable = null;
-                return oGlbVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1820,8 +1802,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sExecuteURL = "";
-                return sExecuteURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1834,8 +1815,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sExecuteURL = "";
-                return sExecuteURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1848,8 +1828,7 @@ namespace ScreenCallouts
         {
             try
             {
-                string sExecuteURL = "";
-                return sExecuteURL;
+                return "";
             }
             catch (Exception exx)
             {
