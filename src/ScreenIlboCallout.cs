@@ -342,7 +342,7 @@ namespace ScreenCallouts
             }
         }
         #endregion
-        #region Envent Handlers
+        #region Event Handlers
         //This method is called to Initialize all controls in the layout screen.
         public void InitializeControls_Start(ref Dictionary<string, object> htContextItems)
         {
