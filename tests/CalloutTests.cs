@@ -81,7 +81,7 @@ namespace ScreenCallouts.Tests
         public void ContextValueIsTrueAndItsStartHookNull(string sClassName)
         {
             object oCallout = Create(sClassName);
-            Assert.Equal((object)true, ((IContext)oCallout).GetContextValue("sUser"));
+            Assert.Equal(true, ((IContext)oCallout).GetContextValue("sUser"));
             string sContextName = "sUser";
             Assert.Null(((dynamic)oCallout).GetContextValue_Start(ref sContextName, ref htItems));
         }
